@@ -960,6 +960,19 @@ namespace ASP {
         
         #pragma warning disable 0169
         /// <summary>
+        /// The leading literal of divConsvData, before UpdatePanel1.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control229() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                                ");
+            return __ctrl;
+        }
+        #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        /// <summary>
         /// This creates the outer centred div, which holds the leading literal, UpdatePanel1 and
         /// the four hidden fields, in that order.
         /// </summary>
@@ -1209,5 +1222,131 @@ Powered By:ZENRORIX TECHNOLOGY
             return __ctrl;
         }
         #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        /// <summary>
+        /// The markup before the form: the doctype, the head with the Save button's client
+        /// functions, and the opening of the body.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"<!DOCTYPE html>
+<html xmlns=""http://www.w3.org/1999/xhtml"">
+<head>
+    <meta charset=""utf-8"" />
+    <title>Vehicle Master Edit</title>
+    <script type=""text/javascript"">
+        // True from the first Save click until the page comes back, so a second click posts nothing.
+        var saving = false;
+        function busyFunc() {
+            if (saving) {
+                return false;
+            }
+            saving = true;
+            return true;
+        }
+        // Asks before saving. After a Cancel, saving is false again and Save can be clicked anew.
+        function Confirm() {
+            saving = confirm(""Do you want to save the changes to this vehicle?"");
+            return saving;
+        }
+    </script>
+</head>
+<body>
+    ");
+            return __ctrl;
+        }
+        #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager __ctrl;
+            __ctrl = new System.Web.UI.ScriptManager();
+            __ctrl.ID = "ScriptManager1";
+            return __ctrl;
+        }
+        #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        /// <summary>
+        /// Opens the two divs that __BuildControl__control326 closes.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control2() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+	<div class=""main-container"">
+		<div class=""pd-ltr-20"">
+			<h4 style=""text-align: center;"">Vehicle Master Edit</h4>
+                            ");
+            return __ctrl;
+        }
+        #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            __ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            // The ScriptManager comes first: UpdatePanel1 and the calendar extenders need it.
+            System.Web.UI.ScriptManager __ctrl1 = this.__BuildControlScriptManager1();
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.LiteralControl __ctrl2 = this.__BuildControl__control2();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3 = this.__BuildControldivConsvData();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4 = this.__BuildControl__control325();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.WebControls.Button __ctrl5 = this.__BuildControlbtnSave();
+            __parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6 = this.__BuildControl__control326();
+            __parser.AddParsedSubObject(__ctrl6);
+            return __ctrl;
+        }
+        #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control3() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+</body>
+</html>
+");
+            return __ctrl;
+        }
+        #pragma warning restore 0169
+        
+        #pragma warning disable 0169
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(dataentryvchlmasteredit_aspx __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control1();
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlForm __ctrl2 = this.__BuildControlform1();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control3();
+            __parser.AddParsedSubObject(__ctrl3);
+        }
+        #pragma warning restore 0169
+        
+        /// <summary>
+        /// The page's path in the site, from which app-relative URLs such as the calendar
+        /// buttons' ~/images/cal.gif are resolved.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dataentryvchlmasteredit_aspx() {
+            this.AppRelativeVirtualPath = "~/dataentryvchlmasteredit.aspx";
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
     }
 }

@@ -3,6 +3,23 @@ namespace ASP {
     
     public partial class dataentryvchlmasteredit_aspx : sbm.dataentryvchlmasteredit, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control231() {
+            System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new System.Web.UI.LiteralControl(@"
+                                        <table align=""center"" style=""width: 90%;"">
+                                            <tr height=""60px"">
+                                                <td style=""text-align: left; width:600px;"">
+                                                    <b>Type of Vehicle : </b> </td><td align=""left"" >
+                                                        ");
+            __ctrl.TemplateControl = this;
+            object[] __designerTraceData = new object[5];
+            __designerTraceData[0] = __ctrl;
+            __designerTraceData[4] = true;
+            __PageInspector_SetTraceData(__designerTraceData);
+            return __ctrl;
+        }
+
         /// <summary>
         /// ddlTypeOfVehicle control.
         /// </summary>
@@ -218,6 +235,86 @@ namespace ASP {
             return ctrl;
         }
 
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control233() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Truck";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control234() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Tipper";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control235() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "JCB";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control236() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Refuse Collector";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control237() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Mini Truck";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control238() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Jeep";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control239() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Car";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control240() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Water Tanker";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control241() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Water Tanker-1000 Ltr.";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control242() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Water Tanker-2000 Ltr.";
+            return __ctrl;
+        }
+        
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control243() {
             System.Web.UI.WebControls.ListItem __ctrl;
@@ -796,6 +893,13 @@ namespace ASP {
             __designerTraceData[4] = true;
             __PageInspector_SetTraceData(__designerTraceData);
             return __ctrl;
+        }
+
+        /// <summary>
+        /// Page Inspector hook that every builder calls. No inspector is attached, so it keeps nothing.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __PageInspector_SetTraceData(object[] traceData) {
         }
     }
 }
