@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Builds the site and starts it on the loopback: fastcgi-mono-server4 behind nginx.
+# Builds the site, starts MariaDB and makes the database (schema.sql), then starts the site on the
+# loopback: fastcgi-mono-server4 behind nginx.
 # Run again to restart. Prints the page's address.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -8,6 +9,9 @@ run=/tmp/sbm-site
 mkdir -p "$run"
 
 dotnet build sbm.csproj -nologo -v q
+
+mysqladmin ping > /dev/null 2>&1 || service mariadb start
+mysql < schema.sql
 
 # Stop what an earlier start left running.
 if [ -f "$run/nginx.pid" ]; then kill "$(cat "$run/nginx.pid")" 2>/dev/null || true; fi
