@@ -86,6 +86,19 @@ namespace sbm.Tests
             Assert.Equal("Tata", row["CompanyMake"]);
         }
 
+        [Fact]
+        public async Task APickedDatePostsBackInsideTheUpdatePanelAndStays()
+        {
+            Dictionary<string, string> form = Site.FormFields(await Site.Get(id));
+            form["txtCommDt"] = "17/01/2027";
+
+            string update = await Site.PostPartially(id, form, "txtCommDt");
+
+            Assert.Contains("|updatePanel|UpdatePanel1|", update);
+            Assert.Matches("<input [^>]*value=\"17/01/2027\"[^>]*name=\"txtCommDt\"", update);
+            Assert.Equal(new DateTime(2021, 4, 1), Site.ReadVehicle(id)["CommDt"]);
+        }
+
         [Theory]
         [InlineData("txtPurchPrice", "12abc")]
         [InlineData("txtNoSrvDone", "3.5")]

@@ -43,6 +43,22 @@ namespace sbm.Tests
         }
 
         /// <summary>
+        /// Posts the form's fields as UpdatePanel1's partial postback from the control named source, as a
+        /// change in an AutoPostBack box inside the panel does; returns the panel's update.
+        /// </summary>
+        internal static async Task<string> PostPartially(int id, IDictionary<string, string> fields, string source)
+        {
+            fields["ScriptManager1"] = "UpdatePanel1|" + source;
+            fields["__EVENTTARGET"] = source;
+            fields["__ASYNCPOST"] = "true";
+            var request = new HttpRequestMessage(HttpMethod.Post, PageUrl + "?id=" + id) { Content = new FormUrlEncodedContent(fields) };
+            request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            HttpResponseMessage response = await Client.SendAsync(request);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsStringAsync();
+        }
+
+        /// <summary>
         /// What the browser would post from this page: its hidden and text inputs and each list's selection.
         /// </summary>
         internal static Dictionary<string, string> FormFields(string html)
