@@ -100,10 +100,11 @@ namespace sbm.Tests
         }
 
         [Theory]
-        [InlineData("txtPurchPrice", "12abc")]
-        [InlineData("txtNoSrvDone", "3.5")]
-        [InlineData("txtPurchPrice", "Infinity")]
-        public async Task ANonNumberIsRefusedAndNothingIsSaved(string field, string value)
+        [InlineData("txtPurchPrice", "12abc", "*Not a valid number.")]
+        [InlineData("txtNoSrvDone", "3.5", "*Not a valid number.")]
+        [InlineData("txtPurchPrice", "Infinity", "*Not a valid number.")]
+        [InlineData("txtRcvrDt", "2021-03-21", "Received Date is not a valid date (dd/MM/yyyy).")]
+        public async Task ARefusedValueGivesItsMessageAndNothingIsSaved(string field, string value, string message)
         {
             Dictionary<string, string> form = Site.FormFields(await Site.Get(id));
             form["txtCompanyMake"] = "Changed";
@@ -112,22 +113,7 @@ namespace sbm.Tests
 
             string html = await Site.Post(id, form);
 
-            Assert.Contains("*Not a valid number.", html);
-            Assert.DoesNotContain("The vehicle was updated.", html);
-            Assert.Equal("Tata", Site.ReadVehicle(id)["CompanyMake"]);
-        }
-
-        [Fact]
-        public async Task ADateNotInDayMonthYearIsRefusedAndNothingIsSaved()
-        {
-            Dictionary<string, string> form = Site.FormFields(await Site.Get(id));
-            form["txtCompanyMake"] = "Changed";
-            form["txtRcvrDt"] = "2021-03-21";
-            form["btnSave"] = "Save";
-
-            string html = await Site.Post(id, form);
-
-            Assert.Contains("Received Date is not a valid date (dd/MM/yyyy).", html);
+            Assert.Contains(message, html);
             Assert.DoesNotContain("The vehicle was updated.", html);
             Assert.Equal("Tata", Site.ReadVehicle(id)["CompanyMake"]);
         }
