@@ -217,7 +217,8 @@ namespace sbm
 
         /// <summary>
         /// Reads a number box: an empty box is NULL. Mono's CompareValidator also passes text such as
-        /// "1e5" or "Infinity"; what is no decimal number is refused by the box's validator.
+        /// "Infinity" or "1,5"; what is no decimal number, group separators included, is refused by
+        /// the box's validator.
         /// </summary>
         private static bool TryNumber(TextBox box, BaseValidator validator, out object stored)
         {
@@ -228,7 +229,7 @@ namespace sbm
                 return true;
             }
             decimal number;
-            if (!decimal.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out number))
+            if (!decimal.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
             {
                 validator.IsValid = false;
                 return false;

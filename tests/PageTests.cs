@@ -103,6 +103,7 @@ namespace sbm.Tests
         [InlineData("txtPurchPrice", "12abc", "*Not a valid number.")]
         [InlineData("txtNoSrvDone", "3.5", "*Not a valid number.")]
         [InlineData("txtPurchPrice", "Infinity", "*Not a valid number.")]
+        [InlineData("txtPurchPrice", "1,5", "*Not a valid number.")]
         [InlineData("txtRcvrDt", "2021-03-21", "Received Date is not a valid date (dd/MM/yyyy).")]
         public async Task ARefusedValueGivesItsMessageAndNothingIsSaved(string field, string value, string message)
         {
