@@ -700,7 +700,7 @@ namespace ASP {
         #line default
         #line hidden
         #line 642 ".\dataentryvchlmasteredit.aspx"
-            __ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(__ctrl1)));
+            __ctrl.Add(__ctrl1);
         #line default
         #line hidden
         }
