@@ -385,8 +385,8 @@ namespace ASP {
             #line hidden
             
             #line 374 "dataentryvchlmasteredit.aspx"
-            // Every change to this date box posts the whole page back to the server, so any server
-            // handling of the change runs at once and not only on save.
+            // Every change to this date box posts back to the server, as a partial update of
+            // UpdatePanel1, so any server handling of the change runs at once and not only on save.
             @__ctrl.AutoPostBack = true;
             
             #line default
